@@ -16,6 +16,10 @@ namespace Quadatec.AlmoazenWindows.Dispatchers
         /// <summary>
         /// A process has done properly.
         /// </summary>
-        Ok
+        Ok,
+        /// <summary>
+        /// A notice that asks for nothing but to be read.
+        /// </summary>
+        Question
     }
 }

@@ -69,7 +69,7 @@ namespace Quadatec.AlmoazenWindows.Dispatchers
         /// Colors.Transparent is null. The action is supplied by the caller to run from the
         /// notification.
         /// </summary>
-        void NotifyPrayer(string title, string message, Colors notifColor, PrayerTimeStatus status, Action notifAction);
+        void NotifyPrayer(string title, string message, Colors notifColor, PrayerTimeStatus status, Action notifAction = null);
 
     }
 }

@@ -47,6 +47,6 @@ namespace Quadatec.AlmoazenWindows.Dispatchers
         /// <param name="content">The content.</param>
         /// <param name="title">The title.</param>
         /// <param name="alertType">Type of the alert.</param>
-        void Alert(string content, string title, AlertType alertType);
+        void Alert(string content, string title, AlertType alertType = AlertType.Error);
     }
 }

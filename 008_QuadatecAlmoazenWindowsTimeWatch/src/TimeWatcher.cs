@@ -1,4 +1,4 @@
-using Quadatec.AlmoazenWindows.DataCenter.Data;
+using static Quadatec.AlmoazenWindows.DataCenter.Data;
 using Quadatec.AlmoazenWindows.Registery;
 using Quadatec.AlmoazenWindows.TimeWatch.Properties;
 

@@ -15,7 +15,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Azan sounds\\azan1.wav")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Azan sounds/azan1.wav")]
         public string AzanSound {
             get {
                 return ((string)(this["AzanSound"]));

@@ -173,7 +173,7 @@ namespace Quadatec.Almoazen.Client
             // The tray menu's label is refreshed each time the menu opens: if any sound switch is
             // off it offers "Unmute", otherwise "Mute".
             if(azanPanel1.AzanSwitched == false || remindersPanel1.IqamaSwitch == false
-                || remindersPanel1.PrePraySwitch == false || remindersPanel1.PrePraySwitch == false)
+                || remindersPanel1.PrePraySwitch == false || remindersPanel1.ReminderSwitch == false)
             {
                 tolMnuMute.Text = "Unmute";
                 tolMnuMute.Image = Properties.Resources.unmute;

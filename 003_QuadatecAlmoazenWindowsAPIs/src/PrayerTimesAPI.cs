@@ -95,7 +95,7 @@ namespace Quadatec.AlmoazenWindows.APIs
                         // City and country are appended without URL encoding, so spaces, '&' or
                         // '#' in them change the query.
                         HttpResponseMessage response = await web.GetAsync(
-                            "http://api.aladhan.com/v1/calendarByCity" +
+                            (Environment.GetEnvironmentVariable("PRAYER_TIMES_API") ?? "http://api.aladhan.com") + "/v1/calendarByCity" +
                             "?city=" + city +
                             "&country=" + country +
                             "&method=" + method +

@@ -351,8 +351,9 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
         /// </summary>  
         public void ReloadData()
         {
-            // Only the scan position and alert state reset; loaded times and validity stay.
+            // Clearing the validity makes the running loop load the times again on its next pass.
             Reset();
+            validity = null;
         }
 
         void Reset()

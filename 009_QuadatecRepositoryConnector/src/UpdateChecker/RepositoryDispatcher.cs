@@ -35,7 +35,7 @@ namespace Quadatec.RepositoryConnector.UpdateChecker
 
                 try
                 {
-                    var response = await client.GetAsync("https://updates.example/repository.json");
+                    var response = await client.GetAsync(Environment.GetEnvironmentVariable("UPDATE_REPOSITORY") ?? "https://updates.example/repository.json");
                     string responseString = await response.Content.ReadAsStringAsync();
                     var json = JObject.Parse(responseString);
 

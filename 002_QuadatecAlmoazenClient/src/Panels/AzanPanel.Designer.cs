@@ -56,6 +56,7 @@ namespace Quadatec.Almoazen.Client.Panels
             this.swtchAzan.Margin = new System.Windows.Forms.Padding(5);
             this.swtchAzan.Name = "swtchAzan";
             this.swtchAzan.Size = new System.Drawing.Size(64, 32);
+            this.swtchAzan.Switched = true;
             this.swtchAzan.TabIndex = 1;
             this.swtchAzan.SwitchedOn += new Quadatec.Controls.Switch.Switch.SwitchStateChangedEventHandler(this.SwtchAzan_SwitchedOn);
             this.swtchAzan.SwitchedOff += new Quadatec.Controls.Switch.Switch.SwitchStateChangedEventHandler(this.SwtchAzan_SwitchedOff);

@@ -3,7 +3,7 @@
 # builds every part. Sourced by test.sh and start.sh.
 set -euo pipefail
 root="$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v resgen >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
     apt-get update -qq
     DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb >/dev/null
 fi

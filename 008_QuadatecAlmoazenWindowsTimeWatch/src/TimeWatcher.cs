@@ -189,8 +189,9 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
         {
             if (validity == null || DateTime.Now > validity)
             {
-                // Assigns false to Run and returns that false, stopping the current loop.
-                ParseTodays(); return Run = false;
+                // Stops the current loop before the reload starts a new one, so the reload's
+                // Start is never undone.
+                Run = false; ParseTodays(); return false;
             }
             return true;
         }

@@ -1,8 +1,10 @@
+using Newtonsoft.Json.Linq;
 using Quadatec.AlmoazenWindows.DataCenter;
 using Quadatec.AlmoazenWindows.Registery;
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Net.Sockets;
@@ -93,11 +95,32 @@ namespace Quadatec.Almoazen.Tests
         readonly string data, customTimes = Reg.CustomTimes;
         readonly int year = Reg.LastDownloadedYear, prePray = Reg.PrePrayInterval, iqama = Reg.IqamaInterval;
 
+        // The prayers in the order the service gives them.
+        protected static readonly string[] Prayers = { "Fajr", "Sunrise", "Dhuhr", "Asr", "Sunset", "Maghrib", "Isha", "Imsak", "Midnight" };
+
         protected SavedState()
         {
             _ = Data.Manager; // creates the data folder
             DataFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "lanroZo", "AlMoazen", "data.dat");
             data = File.Exists(DataFile) ? File.ReadAllText(DataFile) : null;
+        }
+
+        /// <summary>
+        /// Writes a downloaded year in the service's shape (31 days a month); timesOn(month, day)
+        /// gives that day's "HH:mm" timings in the order of Prayers.
+        /// </summary>
+        protected void WriteYear(Func<int, int, string[]> timesOn)
+        {
+            var data = new JObject();
+            for (int month = 1; month <= 12; month++)
+                data[month.ToString()] = new JArray(Enumerable.Range(1, 31).Select(day =>
+                {
+                    var times = timesOn(month, day);
+                    var timings = new JObject();
+                    for (int i = 0; i < Prayers.Length; i++) timings[Prayers[i]] = times[i] + " (UTC+2)";
+                    return new JObject { ["timings"] = timings };
+                }));
+            File.WriteAllText(DataFile, new JObject { ["code"] = 200, ["status"] = "OK", ["data"] = data }.ToString());
         }
 
         /// <summary>

@@ -59,21 +59,8 @@ namespace Quadatec.Almoazen.Tests
         /// A year in the stand-in's shape (31 days a month) where Fajr's minute is the day of the
         /// month, so neighbouring days differ, and today's Isha is the one given.
         /// </summary>
-        void WriteYear(string todaysIsha)
-        {
-            var data = new JObject();
-            for (int month = 1; month <= 12; month++)
-                data[month.ToString()] = new JArray(Enumerable.Range(1, 31).Select(day =>
-                {
-                    var isha = month == DateTime.Today.Month && day == DateTime.Today.Day ? todaysIsha : "19:00";
-                    var timings = new JObject();
-                    foreach (var (name, time) in new[] { ("Fajr", $"04:{day:00}"), ("Sunrise", "06:00"), ("Dhuhr", "12:00"),
-                        ("Asr", "15:00"), ("Sunset", "17:00"), ("Maghrib", "17:05"), ("Isha", isha), ("Imsak", "03:50"), ("Midnight", "23:30") })
-                        timings[name] = time + " (UTC+2)";
-                    return new JObject { ["timings"] = timings };
-                }));
-            File.WriteAllText(DataFile, new JObject { ["code"] = 200, ["status"] = "OK", ["data"] = data }.ToString());
-        }
+        void WriteYear(string todaysIsha) => WriteYear((month, day) => new[] { $"04:{day:00}", "06:00", "12:00", "15:00", "17:00", "17:05",
+            month == DateTime.Today.Month && day == DateTime.Today.Day ? todaysIsha : "19:00", "03:50", "23:30" });
 
         [Theory]
         [InlineData(false)]

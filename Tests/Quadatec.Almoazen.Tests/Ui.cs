@@ -1,5 +1,4 @@
 using Microsoft.Win32;
-using Newtonsoft.Json.Linq;
 using Quadatec.Almoazen.Client;
 using Quadatec.AlmoazenWindows.Dispatchers;
 using Quadatec.AlmoazenWindows.SceneWorkers;
@@ -35,9 +34,6 @@ namespace Quadatec.Almoazen.Tests
         readonly Dictionary<string, (object, RegistryValueKind)> registry;
         readonly string savedAzan = AzanSound;
         protected HomePage Page;
-
-        // The prayers in the order the service gives them.
-        protected static readonly string[] Prayers = { "Fajr", "Sunrise", "Dhuhr", "Asr", "Sunset", "Maghrib", "Isha", "Imsak", "Midnight" };
 
         static UiTest()
         {
@@ -90,12 +86,7 @@ namespace Quadatec.Almoazen.Tests
         /// </summary>
         protected void SaveYear(params string[] times)
         {
-            var timings = new JObject();
-            for (int i = 0; i < Prayers.Length; i++) timings[Prayers[i]] = times[i] + " (EET)";
-            var data = new JObject();
-            for (int month = 1; month <= 12; month++)
-                data[month.ToString()] = new JArray(Enumerable.Range(1, 31).Select(_ => new JObject { ["timings"] = timings }));
-            File.WriteAllText(DataFile, new JObject { ["code"] = 200, ["data"] = data }.ToString());
+            WriteYear((month, day) => times);
             Reg.LastDownloadedYear = DateTime.Today.Year;
             Reg.CustomTimes = null;
         }

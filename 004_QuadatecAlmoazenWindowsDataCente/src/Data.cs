@@ -52,6 +52,11 @@ namespace Quadatec.AlmoazenWindows.DataCenter
                     {
                         thisListo.Add(part.Split(',')[0], DateTime.Parse(part.Split(',')[1]));
                     }
+                    // Like the downloaded times, they are dated tomorrow once today's custom Isha
+                    // has passed.
+                    if (DateTime.Now > thisListo["Isha"])
+                        foreach (var name in new List<string>(thisListo.Keys))
+                            thisListo[name] = thisListo[name].AddDays(1);
                     return thisListo;
                 }
 

@@ -134,7 +134,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
                 }
                 else
                 {
-                    Year = DateTime.Now.Year + 1; // since the expired data is for the next year as the Last year downloaded saved in last moment
+                    Year = DateTime.Now.Year + (RegisteryGuy.RegGuy.LastDownloadedYear == DateTime.Now.Year ? 1 : 0); // next year only when this year's data expired on New Year's Eve after Isha, else this year
                     scene.Alert("Your yearly data has been expired, we need to reload the new year's data", "Refresh needed", AlertType.Question);
                 }
             }

@@ -82,7 +82,9 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                 // The "Isha" time marks when this data expires; IsDataValid reloads once the clock
                 // passes it.
                 validity = data["Isha"];
-                LaunchEvent(Updated, new TimeWatcherUpdateEventArgs() { Prayers = data });
+                // Raised here, not through LaunchEvent, so its handlers finish before the loop
+                // marks the next prayer.
+                Updated?.Invoke(this, new TimeWatcherUpdateEventArgs() { Prayers = data });
                 Start();
             }
             catch (Exception ex)
@@ -331,7 +333,8 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
         }
 
         /// <summary>
-        /// Handlers run on a pool thread, so they never block the loop and may run out of order.
+        /// Handlers run on a pool thread, so they never block the loop; the loop's events and
+        /// StateChanged may run out of order with one another, while Updated is raised directly.
         /// </summary>
         void LaunchEvent<T>(TimeWatcherEventsHandler<T> evnt, T args)
             where T : ITimeWatcherEventArgs

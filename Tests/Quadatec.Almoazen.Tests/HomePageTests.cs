@@ -73,6 +73,24 @@ namespace Quadatec.Almoazen.Tests
         }
 
         [Fact]
+        public void AnExpiredYearAsksForARefreshAndSettingsDownloadThisYear()
+        {
+            SaveYearWithAsrAhead();
+            Reg.LastDownloadedYear = DateTime.Today.Year - 1;
+            Open();
+
+            Assert.Equal(("Refresh needed", "Your yearly data has been expired, we need to reload the new year's data"), Answer());
+            Assert.True(On(() => Page.SettingsPanel.Visible));
+            On(() => { Find<TextBox>("txtCity").Text = "sokhna"; Find<TextBox>("txtCountry").Text = "eg"; });
+            Click("btnApply");
+            WaitFor(() => On(() => Page.HomePanel.Visible), "the home panel", 90);
+            Assert.Equal(DateTime.Today.Year, Reg.LastDownloadedYear);
+            WaitFor(() => HomeTimes().All(t => Regex.IsMatch(t, @"^\d\d:\d\d [AP]M$")), "the downloaded times");
+            WaitForCountDown();
+            Assert.Empty(On(() => Application.OpenForms.OfType<AlertDialog>().Where(f => f.Visible).ToList()));
+        }
+
+        [Fact]
         public void HomeShowsTheSavedDayAndCountsDownToTheNextPrayer()
         {
             var times = SaveYearWithAsrAhead();

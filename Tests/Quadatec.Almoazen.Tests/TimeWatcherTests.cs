@@ -63,6 +63,25 @@ namespace Quadatec.Almoazen.Tests
         }
 
         [Fact]
+        public void UpdatedHandlersFinishBeforeTheNextPrayerIsMarked()
+        {
+            AwayFromMidnight();
+            Reg.CustomTimes = string.Concat(Prayers.Select(p => $"{p},{(p == "Isha" ? "23:59:59" : "23:59:58")};"));
+            Reg.LastDownloadedYear = DateTime.Today.Year;
+            var order = new ConcurrentQueue<string>();
+            using (var changed = new ManualResetEventSlim())
+            {
+                var watcher = new TimeWatcher();
+                watcher.Updated += (s, e) => { Thread.Sleep(500); order.Enqueue("Updated"); };
+                watcher.NextPrayerChanged += (s, e) => { order.Enqueue("NextPrayerChanged"); changed.Set(); };
+                watcher.Start();
+                try { Assert.True(changed.Wait(TimeSpan.FromSeconds(10)), "NextPrayerChanged was not raised"); }
+                finally { watcher.Stop(); }
+            }
+            Assert.Equal("Updated", order.First());
+        }
+
+        [Fact]
         public void FirstLaunchWithoutADownloadedYearReportsAnError()
         {
             Reg.LastDownloadedYear = -1;

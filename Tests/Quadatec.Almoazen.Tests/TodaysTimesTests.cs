@@ -94,18 +94,22 @@ namespace Quadatec.Almoazen.Tests
             Assert.NotNull(error.InnerException);
         }
 
-        [Fact]
-        public async Task StoredCustomTimesTakeOverWithoutDataOrYear()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task StoredCustomTimesTakeOverWithoutDataOrYearUntilIshaThenTomorrows(bool afterIsha)
         {
-            Reg.CustomTimes = "Fajr,04:30;Sunrise,06:00;Dhuhr,12:00;Asr,15:30;Sunset,17:45;Maghrib,17:50;Isha,19:15;Imsak,04:20;Midnight,23:40;";
+            AwayFromMidnight();
+            Reg.CustomTimes = $"Fajr,04:30;Sunrise,06:00;Dhuhr,12:00;Asr,15:30;Sunset,17:45;Maghrib,17:50;Isha,{(afterIsha ? "00:00" : "23:59")};Imsak,04:20;Midnight,23:40;";
             Reg.LastDownloadedYear = -1;
             File.Delete(DataFile);
+            var day = DateTime.Today.AddDays(afterIsha ? 1 : 0);
 
             var times = await Data.Manager.ParseTodaysData();
 
             Assert.Equal(9, times.Count);
-            Assert.Equal(DateTime.Today.AddHours(4).AddMinutes(30), times["Fajr"]);
-            Assert.Equal(DateTime.Today.AddHours(19).AddMinutes(15), times["Isha"]);
+            Assert.Equal(day.AddHours(4).AddMinutes(30), times["Fajr"]);
+            Assert.All(times.Values, time => Assert.Equal(day, time.Date));
         }
     }
 }

@@ -104,10 +104,16 @@ namespace Quadatec.Almoazen.Tests
             return times;
         }
 
-        // Opens the main window as the program starts it.
+        // Opens the main window as the program starts it. Under Mono a user control's Load runs
+        // inside the creation of its window, before Invoke knows the control's thread: the home
+        // panel's Load starts the watcher, and a first event as fast as the first-launch error
+        // would then run its Invoke on the pool thread and create the settings panel there, whose
+        // Invokes are never served. The home panel's window is made first so Load comes after.
         protected void Open() => Page = (HomePage)anchor.Invoke(new Func<HomePage>(() =>
         {
             var page = new HomePage();
+            _ = page.Handle;
+            _ = ((Control)page.HomePanel).Handle;
             page.Show();
             return page;
         }));
@@ -163,7 +169,7 @@ namespace Quadatec.Almoazen.Tests
         protected static void WaitFor(Func<bool> condition, string what, int seconds = 20)
         {
             for (var deadline = DateTime.Now.AddSeconds(seconds); !condition(); Thread.Sleep(50))
-                Assert.True(DateTime.Now < deadline, $"Timed out waiting for {what}; open: " + (string)anchor.Invoke(new Func<string>(() =>
+                if (DateTime.Now > deadline) Assert.Fail($"Timed out waiting for {what}; open: " + (string)anchor.Invoke(new Func<string>(() =>
                     string.Join(" | ", Application.OpenForms.OfType<Form>().Where(f => f.Visible).Select(f => f.Text + ": " + (f.Controls.Find("txtMessage", true).FirstOrDefault()?.Text))))));
         }
 

@@ -25,6 +25,16 @@ namespace Quadatec.Almoazen.Tests
 
         bool Visible => On(() => Page.Visible);
 
+        // Types a place in the settings panel, applies it and waits for Home to show the times
+        // downloaded for it.
+        void ApplyAPlaceAndWaitForItsTimesOnHome()
+        {
+            On(() => { Find<TextBox>("txtCity").Text = "sokhna"; Find<TextBox>("txtCountry").Text = "eg"; });
+            Click("btnApply");
+            WaitFor(() => On(() => Page.HomePanel.Visible), "the home panel", 90);
+            WaitFor(() => HomeTimes().All(t => Regex.IsMatch(t, @"^\d\d:\d\d [AP]M$")), "the downloaded times");
+        }
+
         [Fact]
         public void OpensOnHomeAndEachMenuButtonShowsItsPanel()
         {
@@ -65,10 +75,7 @@ namespace Quadatec.Almoazen.Tests
             Assert.Equal("You need to save settings first", Answer().Message);
             Assert.True(On(() => Page.SettingsPanel.Visible));
 
-            On(() => { Find<TextBox>("txtCity").Text = "sokhna"; Find<TextBox>("txtCountry").Text = "eg"; });
-            Click("btnApply");
-            WaitFor(() => On(() => Page.HomePanel.Visible), "the home panel", 90);
-            WaitFor(() => HomeTimes().All(t => Regex.IsMatch(t, @"^\d\d:\d\d [AP]M$")), "the downloaded times");
+            ApplyAPlaceAndWaitForItsTimesOnHome();
             Assert.Equal(DateTime.Today.Year, Reg.LastDownloadedYear);
         }
 
@@ -81,11 +88,8 @@ namespace Quadatec.Almoazen.Tests
 
             Assert.Equal(("Refresh needed", "Your yearly data has been expired, we need to reload the new year's data"), Answer());
             Assert.True(On(() => Page.SettingsPanel.Visible));
-            On(() => { Find<TextBox>("txtCity").Text = "sokhna"; Find<TextBox>("txtCountry").Text = "eg"; });
-            Click("btnApply");
-            WaitFor(() => On(() => Page.HomePanel.Visible), "the home panel", 90);
+            ApplyAPlaceAndWaitForItsTimesOnHome();
             Assert.Equal(DateTime.Today.Year, Reg.LastDownloadedYear);
-            WaitFor(() => HomeTimes().All(t => Regex.IsMatch(t, @"^\d\d:\d\d [AP]M$")), "the downloaded times");
             WaitForCountDown();
             Assert.Empty(On(() => Application.OpenForms.OfType<AlertDialog>().Where(f => f.Visible).ToList()));
         }

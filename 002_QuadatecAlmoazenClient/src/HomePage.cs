@@ -72,7 +72,7 @@ namespace Quadatec.Almoazen.Client
 
         public void Alert(string content, string title, AlertType alertType)
         {
-            AlertDialog.Show(content, title, alertType, (IForm)ParentForm);
+            AlertDialog.Show(content, title, alertType, this);
         }
 
         private void ChangePanel(object sender, EventArgs e)

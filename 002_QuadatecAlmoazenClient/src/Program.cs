@@ -11,6 +11,9 @@ namespace Quadatec.Almoazen.Client
         [STAThread]
         static void Main()
         {
+            // The azan sounds are found by paths relative to the program's folder, which is not the
+            // working directory when it is started elsewhere, e.g. at login.
+            Environment.CurrentDirectory = Application.StartupPath;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new HomePage());

@@ -86,18 +86,19 @@ namespace Quadatec.AlmoazenWindows.APIs
             // must marshal back to the UI thread before touching controls.
             Task.Run(async () =>
             {
+                Exception error = null;
                 try
                 {
                     // A 60 second timeout for the whole annual request. When it expires, GetAsync
                     // throws and the caller gets that exception.
                     using (HttpClient web = new HttpClient() { Timeout = new TimeSpan(0, 0, 60) })
                     {
-                        // City and country are appended without URL encoding, so spaces, '&' or
-                        // '#' in them change the query.
+                        // City and country are URL encoded, so spaces, '&' or '#' in them stay
+                        // part of their values.
                         HttpResponseMessage response = await web.GetAsync(
                             (Environment.GetEnvironmentVariable("PRAYER_TIMES_API") ?? "http://api.aladhan.com") + "/v1/calendarByCity" +
-                            "?city=" + city +
-                            "&country=" + country +
+                            "?city=" + Uri.EscapeDataString(city) +
+                            "&country=" + Uri.EscapeDataString(country) +
                             "&method=" + method +
                             "&school=" + school +
                             "&midnightmode=" + midNightMode +
@@ -121,16 +122,15 @@ namespace Quadatec.AlmoazenWindows.APIs
                             // reaches finishWork.
                             throw new Exception((await response.Content.ReadAsStringAsync()).Split(',')[2].Replace("\"data\":\"", "").Replace(".\"}", ""));
                         }
-                        // Runs only after the save has finished. Any throw above skips it and goes
-                        // to the catch, so finishWork is called exactly once, with null on
-                        // success.
-                        finishWork(null);
                     }
                 }
                 catch (Exception ex)
                 {
-                    finishWork(ex);
+                    error = ex;
                 }
+                // Runs only after the save has finished or failed, outside the try, so finishWork
+                // is called exactly once, with null on success.
+                finishWork(error);
             });
         }
     }

@@ -61,10 +61,8 @@ namespace Quadatec.AlmoazenWindows.Dispatchers
         /// </returns>
         public static bool operator ==(PrayerTimeStatus obj1, PrayerTimeStatus obj2)
         {
-            // Both operands are dereferenced without a null check, so comparing a null status with
-            // == or != throws NullReferenceException. Equals(object) returns false for null or for
-            // any other type.
-            return obj1.value == obj2.value;
+            // A null status equals only another null, as Equals(object) returns false for null.
+            return obj1?.value == obj2?.value;
         }
 
         /// <summary>
@@ -77,7 +75,7 @@ namespace Quadatec.AlmoazenWindows.Dispatchers
         /// </returns>
         public static bool operator !=(PrayerTimeStatus obj1, PrayerTimeStatus obj2)
         {
-            return obj1.value != obj2.value;
+            return obj1?.value != obj2?.value;
         }
 
         /// <summary>

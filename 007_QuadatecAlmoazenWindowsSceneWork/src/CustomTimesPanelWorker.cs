@@ -58,9 +58,10 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
                     return false;
                 }
 
-                // Only upper bounds are checked; a value without a colon or with non-digits makes
-                // int.Parse or the index throw here.
-                if (int.Parse(scene.CustomTimes[prayer].Split(':')[0]) > 23 || int.Parse(scene.CustomTimes[prayer].Split(':')[1]) > 59)
+                // Only upper bounds are checked; a value without a colon or with non-digits is
+                // refused like one out of range.
+                var parts = scene.CustomTimes[prayer].Split(':');
+                if (parts.Length != 2 || !int.TryParse(parts[0], out int hour) || !int.TryParse(parts[1], out int minute) || hour > 23 || minute > 59)
                 {
                     scene.Alert($"Please correct {prayer} time", "Invalid times", AlertType.Error);
                     return false;

@@ -63,15 +63,14 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// </summary>
         public void SaveReminderSettings(bool feedBack)
         {
-            // Every enabled reminder must have a value; disabled ones keep their stored interval
-            // untouched.
-            if ((scene.EnableIqamaReminder && string.IsNullOrEmpty(scene.IqamaInterval)) || (scene.EnablePrePrayReminder && string.IsNullOrEmpty(scene.PrePrayInterval)) || (scene.EnableSalliReminder && string.IsNullOrEmpty(scene.ReminderInterval)))
+            // Every enabled reminder must have a number, checked before any is stored; disabled
+            // ones keep their stored interval untouched.
+            if ((scene.EnableIqamaReminder && !int.TryParse(scene.IqamaInterval, out _)) || (scene.EnablePrePrayReminder && !int.TryParse(scene.PrePrayInterval, out _)) || (scene.EnableSalliReminder && !int.TryParse(scene.ReminderInterval, out _)))
             {
                 scene.Alert("Please enter a valid data", "Invalid period", AlertType.Error);
                 return;
             }
 
-            // Only emptiness is checked above, so non-numeric text makes int.Parse throw here.
             if (scene.EnableIqamaReminder)
                 RegisteryGuy.RegGuy.IqamaInterval = int.Parse(scene.IqamaInterval);
 

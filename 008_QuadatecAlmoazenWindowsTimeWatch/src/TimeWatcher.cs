@@ -134,8 +134,10 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                                 if (nextPrayer != data.Keys.ElementAt(i))
                                 { ChangeNextPrayer(i); break; }
 
-                                // if it's exact time then alert the listener and break.
-                                else if (currentDiff <= new TimeSpan(0, 0, 1))
+                                // if it's within two seconds then alert the listener and break; a
+                                // tick takes a little over a second, so a one-second window can
+                                // fall between two ticks.
+                                else if (currentDiff <= new TimeSpan(0, 0, 2))
                                 { CallForThePray(i); break; }
 
                                 // if it's close to the time check if it's the right appropriate to alert to.

@@ -55,7 +55,8 @@ namespace quadaTec.Controls.TipPointer {
 				// parent's controls.
 				owingControl.Parent.Controls.Add(this);
 				this.BringToFront();
-				this.Location = new Point(owingControl.Location.X + owingControl.Width + 10, owingControl.Location.Y + (owingControl.Height / 2 - this.Height / 2));
+				// Placed on the side the orientation names.
+				TipIconOrientation = tipIconOrientation;
 			}
 		}
 
@@ -172,6 +173,10 @@ namespace quadaTec.Controls.TipPointer {
 		protected override void Dispose(bool disposing) {
 			if (disposing && (components != null)) {
 				components.Dispose();
+			}
+			// The tip label is not among this control's children, so it is disposed here.
+			if (disposing) {
+				helpLabel.Dispose();
 			}
 			base.Dispose(disposing);
 		}

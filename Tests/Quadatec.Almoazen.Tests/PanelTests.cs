@@ -135,6 +135,11 @@ namespace Quadatec.Almoazen.Tests
             Click("btnSaveRmndr");
             Assert.Equal(("Invalid period", "Please enter a valid data"), Answer());
             Assert.Equal((7, 0, 3), (Reg.ReminderInterval, Reg.IqamaInterval, Reg.PrePrayInterval));
+            // Pasted text is not a number: refused before any interval is stored.
+            On(() => reminders.PrePrayInterval = "4x");
+            Click("btnSaveRmndr");
+            Assert.Equal(("Invalid period", "Please enter a valid data"), Answer());
+            Assert.Equal((7, 0, 3), (Reg.ReminderInterval, Reg.IqamaInterval, Reg.PrePrayInterval));
 
             On(() => reminders.PrePrayInterval = "4");
             Click("btnSaveRmndr");
@@ -272,6 +277,7 @@ namespace Quadatec.Almoazen.Tests
         [Theory]
         [InlineData("txtDhrM", "", "Dhuhr")]
         [InlineData("txtAsrH", "25", "Asr")]
+        [InlineData("txtIshaM", "3x", "Isha")]
         public void AnIncompleteOrImpossibleCustomTimeIsRefused(string box, string text, string prayer)
         {
             SaveYearWithAsrAhead();

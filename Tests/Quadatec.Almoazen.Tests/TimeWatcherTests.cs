@@ -51,9 +51,7 @@ namespace Quadatec.Almoazen.Tests
             Assert.Equal(at["Fajr"], updated["Fajr"]);
             Assert.Equal(new[] { "Fajr", "Dhuhr", "Isha" }, changed.Distinct());
             Assert.Contains(countDowns, c => c.Prayer == "Fajr" && TimeSpan.Parse(c.CountDown) <= TimeSpan.FromSeconds(10));
-            // A loop tick can step over a prayer's last second, so either prayer may be missed,
-            // but not both.
-            Assert.NotEmpty(started);
+            Assert.Equal(new[] { "Fajr", "Dhuhr" }, started.Select(s => s.Prayer));
             Assert.All(started, s => Assert.InRange((s.At - at[s.Prayer]).TotalSeconds, -2, 2));
             Assert.Equal(approached.Distinct(), approached);
             Assert.Subset(new HashSet<string>(approached), new HashSet<string>(started.Select(s => s.Prayer)));

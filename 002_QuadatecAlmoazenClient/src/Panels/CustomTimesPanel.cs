@@ -58,8 +58,7 @@ namespace Quadatec.Almoazen.Client.Panels
 
         /// <summary>
         /// Each prayer's boxes as "hour:minute"; the worker validates them. A prayer with an empty
-        /// box gives an empty value, which the worker rejects by its length, since an empty hour
-        /// or minute would make the worker's int.Parse throw.
+        /// box gives an empty value, which the worker rejects by its length.
         /// </summary>
         public Dictionary<string, string> CustomTimes
         {

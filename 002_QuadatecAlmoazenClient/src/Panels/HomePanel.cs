@@ -101,7 +101,7 @@ namespace Quadatec.Almoazen.Client.Panels
             worker = new HomePanelWorker(this);
             // Forwards the worker's first-launch signal with this panel as sender, so subscribers
             // never see the worker.
-            worker.ApplicationFirstLaunch += (s, e) => ApplicationFirstLaunch(this, e);
+            worker.ApplicationFirstLaunch += (s, e) => ApplicationFirstLaunch?.Invoke(this, e);
         }
 
         public void MoveWaiter(string prayer)

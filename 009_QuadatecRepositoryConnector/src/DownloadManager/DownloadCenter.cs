@@ -75,6 +75,7 @@ namespace Quadatec.RepositoryConnector.DownloadManager
 
                 string errors = process.StandardError.ReadToEnd();
                 string results = process.StandardOutput.ReadToEnd();
+                process.Dispose();
 
                 if (!string.IsNullOrEmpty(errors))
                 {
@@ -109,13 +110,11 @@ namespace Quadatec.RepositoryConnector.DownloadManager
 
         private void OnUpdateProgressChanged(int prgrs, string status)
         {
-            Task.Run(() =>
+            // Raised on the caller's thread, so subscribers get the reports in order.
+            UpdateProgressChanged?.Invoke(this, new UpdateProgressChangedEventArgs()
             {
-                UpdateProgressChanged?.Invoke(this, new UpdateProgressChangedEventArgs()
-                {
-                    Progress = prgrs,
-                    Status = status
-                });
+                Progress = prgrs,
+                Status = status
             });
         }
 

@@ -10,7 +10,7 @@ server=$!
 trap 'kill $server' EXIT
 export PRAYER_TIMES_API="http://127.0.0.1:$port" UPDATE_REPOSITORY="http://127.0.0.1:$port/repository.json"
 export ALSA_CONFIG_PATH="$root/stubs/asound.conf"
-cd "$root/002_QuadatecAlmoazenClient/src/bin/Debug/net48"
+cd "$root/Quadatec.Almoazen.Client/bin/Debug/net48"
 if [ -n "${DISPLAY:-}" ]; then
     mono Quadatec.Almoazen.Client.exe "$@"
 else

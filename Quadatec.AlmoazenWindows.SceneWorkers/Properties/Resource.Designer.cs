@@ -26,7 +26,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers.Properties {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Quadatec.AlmoazenWindows.SceneWorkers.Properties.Resources", typeof(Resource).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Quadatec.AlmoazenWindows.SceneWorkers.Properties.Resource", typeof(Resource).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -20,7 +20,7 @@ namespace Quadatec.AlmoazenWindows.DataCenter
             dataFilePath = Path.Combine(dataFilePath, "data.dat");
         }
 
-        public Task SaveAnnualData(string data, string country, string city, int method, int school, int midNitMod, int year)
+        public Task SaveAnnualData(string data, string country, string city, int method, int school, int midNightMode, int year)
         {
             return Task.Run(() =>
             {
@@ -33,7 +33,7 @@ namespace Quadatec.AlmoazenWindows.DataCenter
                 RegisteryGuy.RegGuy.Country = country;
                 RegisteryGuy.RegGuy.Method = method;
                 RegisteryGuy.RegGuy.School = school;
-                RegisteryGuy.RegGuy.MidNightMode = midNitMod;
+                RegisteryGuy.RegGuy.MidNightMode = midNightMode;
             });
         }
 
@@ -41,7 +41,7 @@ namespace Quadatec.AlmoazenWindows.DataCenter
         {
             return Task.Run(() =>
             {
-                var thisListo = new Dictionary<string, DateTime>();
+                var times = new Dictionary<string, DateTime>();
 
                 //first, check if we have manual data downloaded
                 if (RegisteryGuy.RegGuy.CustomTimes != null)
@@ -50,14 +50,14 @@ namespace Quadatec.AlmoazenWindows.DataCenter
                     // name makes Add throw.
                     foreach (var part in RegisteryGuy.RegGuy.CustomTimes.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
                     {
-                        thisListo.Add(part.Split(',')[0], DateTime.Parse(part.Split(',')[1]));
+                        times.Add(part.Split(',')[0], DateTime.Parse(part.Split(',')[1]));
                     }
                     // Like the downloaded times, they are dated tomorrow once today's custom Isha
                     // has passed.
-                    if (DateTime.Now > thisListo["Isha"])
-                        foreach (var name in new List<string>(thisListo.Keys))
-                            thisListo[name] = thisListo[name].AddDays(1);
-                    return thisListo;
+                    if (DateTime.Now > times["Isha"])
+                        foreach (var name in new List<string>(times.Keys))
+                            times[name] = times[name].AddDays(1);
+                    return times;
                 }
 
 
@@ -69,28 +69,28 @@ namespace Quadatec.AlmoazenWindows.DataCenter
                 var todaysIshaDate = DateTime.Parse(jsonO.SelectToken("data." + DateTime.Now.Month + "[" + (DateTime.Now.Day - 1) + "].timings.Isha").ToString().Substring(0, 5));
                 // After tonight's Isha has passed, the next day's timings are shown instead, e.g.
                 // 21:00 is past a 19:45 Isha so tomorrow is used.
-                var modifiedDayForWeRnnerrC = DateTime.Now.AddDays(DateTime.Now > todaysIshaDate ? 1 : 0);
+                var shownDay = DateTime.Now.AddDays(DateTime.Now > todaysIshaDate ? 1 : 0);
 
 
                 // Crossing into a year that was not downloaded, including after New Year's Eve
                 // Isha, throws "Expired".
-                if (modifiedDayForWeRnnerrC.Year != RegisteryGuy.RegGuy.LastDownloadedYear)
+                if (shownDay.Year != RegisteryGuy.RegGuy.LastDownloadedYear)
                     throw new Exception("Expired", new Exception("Expired"));
 
                 //otherwise
                 var jsonTxt2 = File.ReadAllText(dataFilePath);
                 var todaysData = JObject.Parse(jsonTxt2);
 
-                foreach (var l in todaysData.SelectToken("data." + modifiedDayForWeRnnerrC.Month + "[" + (modifiedDayForWeRnnerrC.Day - 1) + "]").SelectToken("timings").Children())
+                foreach (var l in todaysData.SelectToken("data." + shownDay.Month + "[" + (shownDay.Day - 1) + "]").SelectToken("timings").Children())
                 {
                     var part = (JProperty)l;
                     // Parsed times are dated today, so they move one day ahead whenever the chosen
                     // day is tomorrow.
-                    thisListo.Add(part.Name, DateTime.Parse(part.Value.ToString().Substring(0, 5)).AddDays(modifiedDayForWeRnnerrC.Day == todaysIshaDate.Day ? 0 : 1));
+                    times.Add(part.Name, DateTime.Parse(part.Value.ToString().Substring(0, 5)).AddDays(shownDay.Day == todaysIshaDate.Day ? 0 : 1));
                 }
 
 
-                return thisListo;
+                return times;
             });
         }
     }

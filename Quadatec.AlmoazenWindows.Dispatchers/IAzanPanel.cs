@@ -46,7 +46,7 @@ namespace Quadatec.AlmoazenWindows.Dispatchers
         /// <value>
         /// The index of the azan selected.
         /// </value>
-        int AzananSelectedIndex { set; }
+        int AzanSelectedIndex { set; }
 
         /// <summary>
         /// The panel holds this delegate and the presentation logic assigns it, so the view can run

@@ -90,8 +90,8 @@ namespace Quadatec.AlmoazenWindows.Dispatchers
             // This matches the operators and GetHashCode, so equal statuses hash alike and work as
             // dictionary keys. For example, TimeNow.Equals(TimeNow) is true even though the two
             // reads are separate objects.
-            if (obj is PrayerTimeStatus typeA)
-                return value == typeA.value;
+            if (obj is PrayerTimeStatus other)
+                return value == other.value;
             else
                 return false;
         }

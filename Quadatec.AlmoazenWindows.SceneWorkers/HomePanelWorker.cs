@@ -37,12 +37,12 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
             this.scene = scene;
 
             MoazenService = new TimeWatcher();
-            MoazenService.Updated += MoazenServic_Updated;
-            MoazenService.ExceptionOccured += MoazenServic_ExceptionOccured;
+            MoazenService.Updated += MoazenService_Updated;
+            MoazenService.ExceptionOccured += MoazenService_ExceptionOccured;
 
-            MoazenService.NextPrayerChanged += MoazenServic_NextPrayerChanged;
-            MoazenService.PrayerTimeApproached += MoazenServic_PrayerTimeApproached;
-            MoazenService.PrayerTimeStarted += MoazenServic_PrayerTimeStarted;
+            MoazenService.NextPrayerChanged += MoazenService_NextPrayerChanged;
+            MoazenService.PrayerTimeApproached += MoazenService_PrayerTimeApproached;
+            MoazenService.PrayerTimeStarted += MoazenService_PrayerTimeStarted;
             MoazenService.IqamaTimeStarted += MoazenService_IqamaTimeStarted;
 
             MoazenService.CountDownUpdated += MoazenService_CountDownUpdated;
@@ -59,10 +59,10 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         {
             scene.Invoke(new Action(() =>
             {
-                var monthCullure = new string[] { "Muharram", "Safar", "Rabi al-Awwal", "Rabi al-Akhir", "Jamadi al-Awwal", "Jamadi al-Akhir", "Rajab", "Shabaan", "Ramadan", "Shawwal", "Zilqad", "Zilhajj" };
+                var hijriMonths = new string[] { "Muharram", "Safar", "Rabi al-Awwal", "Rabi al-Akhir", "Jamadi al-Awwal", "Jamadi al-Akhir", "Rajab", "Shabaan", "Ramadan", "Shawwal", "Zilqad", "Zilhajj" };
                 // Hijri month is 1 to 12, so subtracting 1 indexes the name array; the date digits
                 // use the ar-SA calendar while the name comes from HijriCalendar.
-                scene.Description = DateTime.Now.DayOfWeek.ToString() + "\n" + DateTime.Now.ToString("dd MMM yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + "      " + DateTime.Now.ToString("dd '" + monthCullure[(new System.Globalization.HijriCalendar().GetMonth(DateTime.Now)) - 1] + "' yyyy", System.Globalization.CultureInfo.GetCultureInfo("ar-SA"));
+                scene.Description = DateTime.Now.DayOfWeek.ToString() + "\n" + DateTime.Now.ToString("dd MMM yyyy", System.Globalization.CultureInfo.GetCultureInfo("en-US")) + "      " + DateTime.Now.ToString("dd '" + hijriMonths[(new System.Globalization.HijriCalendar().GetMonth(DateTime.Now)) - 1] + "' yyyy", System.Globalization.CultureInfo.GetCultureInfo("ar-SA"));
             }));
         }
 
@@ -112,7 +112,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="args"></param>
-        private void MoazenServic_PrayerTimeStarted(TimeWatcher sender, PrayerTimeEventArgs args)
+        private void MoazenService_PrayerTimeStarted(TimeWatcher sender, PrayerTimeEventArgs args)
         {
             // Runs on the caller's thread without Invoke, unlike the other handlers here.
             scene.PrayerLabels[args.Prayer].CountDownBackColor = Colors.White; // little trick to change the time color lighly toooo :))
@@ -147,7 +147,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="args"></param>
-        private void MoazenServic_PrayerTimeApproached(TimeWatcher sender, PrayerTimeEventArgs args)
+        private void MoazenService_PrayerTimeApproached(TimeWatcher sender, PrayerTimeEventArgs args)
         {
             scene.Invoke(new Action(() =>
             {
@@ -165,7 +165,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="args"></param>
-        private void MoazenServic_NextPrayerChanged(TimeWatcher sender, PrayerTimeEventArgs args)
+        private void MoazenService_NextPrayerChanged(TimeWatcher sender, PrayerTimeEventArgs args)
         {
             // The recolouring is queued while actvPrayer is still the previous prayer; MoveWaiter
             // below changes it after.
@@ -187,7 +187,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="args"></param>
-        private void MoazenServic_ExceptionOccured(TimeWatcher sender, TimeWatcherExceptionEventArgs args)
+        private void MoazenService_ExceptionOccured(TimeWatcher sender, TimeWatcherExceptionEventArgs args)
         {
             scene.Invoke(new Action(() =>
             {
@@ -210,7 +210,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void MoazenServic_Updated(TimeWatcher sender, TimeWatcherUpdateEventArgs e)
+        private void MoazenService_Updated(TimeWatcher sender, TimeWatcherUpdateEventArgs e)
         {
             scene.Invoke(new Action(() =>
             {

@@ -42,7 +42,7 @@ namespace Quadatec.Almoazen.Client.Panels
             set { cmbAzans.SelectedItem = value; }
         }
 
-        public int AzananSelectedIndex
+        public int AzanSelectedIndex
         {
             set { cmbAzans.SelectedIndex = value; }
         }

@@ -108,12 +108,12 @@ namespace Quadatec.RepositoryConnector.DownloadManager
             });
         }
 
-        private void OnUpdateProgressChanged(int prgrs, string status)
+        private void OnUpdateProgressChanged(int progress, string status)
         {
             // Raised on the caller's thread, so subscribers get the reports in order.
             UpdateProgressChanged?.Invoke(this, new UpdateProgressChangedEventArgs()
             {
-                Progress = prgrs,
+                Progress = progress,
                 Status = status
             });
         }

@@ -79,7 +79,7 @@ namespace Quadatec.Almoazen.Client
         {
             // The menu buttons share this handler, and each button's Tag names the panel to show.
             // A button with no Tag would throw here.
-            worker.ChangePanel((Component)(Button)sender, ((Button)sender).Tag.ToString());
+            worker.ChangePanel((Component)sender, ((Button)sender).Tag.ToString());
         }
         object IForm.Invoke(Delegate d) => Invoke(d);
 

@@ -107,12 +107,11 @@ namespace Quadatec.AlmoazenWindows.APIs
 
                         if (response.IsSuccessStatusCode)
                         {
-                            Data dataManager = Data.Manager;
                             string data = await response.Content.ReadAsStringAsync();
 
                             // Passes the raw response text together with the request parameters
                             // that produced it.
-                            await dataManager.SaveAnnualData(data, country, city, method, school, midNightMode, year);
+                            await Data.Manager.SaveAnnualData(data, country, city, method, school, midNightMode, year);
                         }
                         else
                         {

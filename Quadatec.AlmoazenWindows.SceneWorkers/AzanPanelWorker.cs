@@ -127,7 +127,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
             // Without a selected sound the switch stays off and nothing is saved.
             if (scene.AzanSelectedItem != null)
             {
-                Properties.Settings.Default.AzanSound = scene.AzanSelectedItem.ToString(); // Saving the last known azan selection in case it is changed lately
+                Properties.Settings.Default.AzanSound = scene.AzanSelectedItem; // Saving the last known azan selection in case it is changed lately
                 Properties.Settings.Default.Save();
                 RegisteryGuy.RegGuy.AzanNotification = scene.EnableAzan = true;
             }

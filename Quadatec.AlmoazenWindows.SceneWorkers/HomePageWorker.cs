@@ -67,7 +67,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// <summary>
         /// When the tray icon invoked 
         /// </summary>
-        public void InvokeTrayAction() => ((IForm)scene).Show();
+        public void InvokeTrayAction() => scene.Show();
 
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// <returns></returns>
         public bool Closing()
         {
-            ((IForm)scene).Hide();
+            scene.Hide();
             // Hides instead of closing so the app keeps running in the tray; true tells the caller
             // the close was handled.
             return true;
@@ -94,7 +94,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// <summary>
         /// An exit event
         /// </summary>
-        public void Close() => ((IForm)scene).Close();
+        public void Close() => scene.Close();
 
         /// <summary>
         /// A more efficiant event to kill the application
@@ -215,7 +215,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
         /// <summary>
         /// Show about dialog
         /// </summary>
-        public void ShowAbout() => aboutScene.ShowDialog((IForm)scene);
+        public void ShowAbout() => aboutScene.ShowDialog(scene);
 
 
         /// <summary>

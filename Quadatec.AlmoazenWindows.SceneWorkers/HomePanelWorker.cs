@@ -193,7 +193,7 @@ namespace Quadatec.AlmoazenWindows.SceneWorkers
             {
                 if (!scene.FormVisible)
                     scene.FormVisible = true;
-                (sender).Stop();
+                sender.Stop();
                 if (args.Error.InnerException != null)
                 {
                     // An error with an inner exception is treated as missing setup data and raised

@@ -128,7 +128,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                             if (nonCountedTimings.Contains(i)) continue;
                             // if the time pass no need for computing it.
                             var currentDiff = data.Values.ElementAt(i).Subtract(DateTime.Now);
-                            if (currentDiff > new TimeSpan(0, 0, 0))
+                            if (currentDiff > TimeSpan.Zero)
                             {
                                 // if a change happened then update to new one.
                                 if (nextPrayer != data.Keys.ElementAt(i))
@@ -214,7 +214,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                 catch (Exception ex)
                 {
                     Run = false;
-                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex }); ;
+                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex });
                 }
             });
         }
@@ -240,7 +240,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                 catch (Exception ex)
                 {
                     Run = false;
-                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex }); ;
+                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex });
                 }
             });
         }
@@ -259,7 +259,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                 catch (Exception ex)
                 {
                     Run = false;
-                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex }); ;
+                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex });
                 }
             });
         }
@@ -285,7 +285,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                             Subtract(new TimeSpan(0, 0, 1));
                         // While the azan plays, the sound is held back and retried each second at
                         // zero or below.
-                        if (AzanPlaying || timeForSalliReminder > new TimeSpan(0, 0, 0))
+                        if (AzanPlaying || timeForSalliReminder > TimeSpan.Zero)
                             return;
                         using (SoundPlayer player = new SoundPlayer(Resources.allahumasalli))
                             player.Play();
@@ -298,7 +298,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                 catch (Exception ex)
                 {
                     Run = false;
-                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex }); ;
+                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex });
                 }
             });
         }
@@ -317,7 +317,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                         {
                             timeForIqamaReminder = timeForIqamaReminder.Value.
                                     Subtract(new TimeSpan(0, 0, 1));
-                            if (timeForIqamaReminder <= new TimeSpan(0, 0, 0))
+                            if (timeForIqamaReminder <= TimeSpan.Zero)
                             {
                                 // Clearing the countdown makes the event fire only once per
                                 // prayer.
@@ -329,7 +329,7 @@ namespace Quadatec.AlmoazenWindows.TimeWatch
                 catch (Exception ex)
                 {
                     Run = false;
-                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex }); ;
+                    LaunchEvent(ExceptionOccured, new TimeWatcherExceptionEventArgs() { Error = ex });
                 }
             });
         }

@@ -80,7 +80,7 @@ namespace Quadatec.Almoazen.Client.Panels
 
         public void Alert(string content, string title, AlertType alertType)
         {
-            AlertDialog.Show(content, title, alertType, (IForm)(object)ParentForm);
+            AlertDialog.Show(content, title, alertType, (IForm)ParentForm);
         }
 
         private void CmbAzans_SelectionChangeCommitted(object sender, EventArgs e)

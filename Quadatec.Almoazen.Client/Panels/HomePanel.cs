@@ -75,7 +75,7 @@ namespace Quadatec.Almoazen.Client.Panels
             // Needs the host form to be a HomePage; any other host throws InvalidCastException,
             // and no host throws NullReferenceException.
             set {
-                ((HomePage)(object)ParentForm).TrayCaption = value;
+                ((HomePage)ParentForm).TrayCaption = value;
             }
         }
 
@@ -138,7 +138,7 @@ namespace Quadatec.Almoazen.Client.Panels
 
         public void Alert(string content, string title, AlertType alertType)
         {
-            AlertDialog.Show(content, title, alertType, (IForm)(object)ParentForm);
+            AlertDialog.Show(content, title, alertType, (IForm)ParentForm);
         }
     }
 }

@@ -99,7 +99,7 @@ namespace Quadatec.Almoazen.Client.Panels
         {
             // The host form must implement IForm; any other host throws InvalidCastException, and
             // no host throws NullReferenceException.
-            AlertDialog.Show(content, title, alertType, (IForm)(object)ParentForm);
+            AlertDialog.Show(content, title, alertType, (IForm)ParentForm);
         }
 
         /// <summary>

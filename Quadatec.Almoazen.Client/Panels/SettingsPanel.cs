@@ -107,7 +107,7 @@ namespace Quadatec.Almoazen.Client.Panels
 
         public void Alert(string content, string title, AlertType alertType)
         {
-            AlertDialog.Show(content, title, alertType, (IForm)(object)ParentForm);
+            AlertDialog.Show(content, title, alertType, (IForm)ParentForm);
         }
 
         private static int ValueOf(ComboBox combo)

@@ -43,7 +43,7 @@ namespace Quadatec.Almoazen.Client.Panels
 
         public void Alert(string content, string title, AlertType alertType)
         {
-            AlertDialog.Show(content, title, alertType, (IForm)(object)ParentForm);
+            AlertDialog.Show(content, title, alertType, (IForm)ParentForm);
         }
 
         private void BtnUpdateData_Click(object sender, EventArgs e)
